@@ -99,6 +99,10 @@ namespace mnf_client {
         /// <remarks/>
         public wsrv_mnf() {
             this.Url = "http://www.melvetec.ru/wsmnfv2/wsrv_mnf.asmx";
+            string url = System.Configuration.ConfigurationManager.AppSettings["wsrv_mnf_url"];
+            if (url != null) {
+                this.Url = url;
+            }
         }
         
         /// <remarks/>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using mnf_client.MNF_Service;
 
 namespace mnf_client
 {

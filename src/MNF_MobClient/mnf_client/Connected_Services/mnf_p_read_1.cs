@@ -1,4 +1,4 @@
-namespace mnf_client.mnf_p_read_1 {
+namespace mnf_client {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using mnf_client.ServiceReference;
 
 namespace mnf_client
 {

@@ -1,4 +1,4 @@
-namespace ISPR_client.Service_web {
+namespace mnf_client {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
@@ -1630,5 +1630,1237 @@ namespace ISPR_client.Service_web {
                 this.resField = value;
             }
         }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class Def_Arg {
+        private string seanceIDField;
+        /// <remarks/>
+        public string SeanceID {
+            get {
+                return this.seanceIDField;
+            }
+            set {
+                this.seanceIDField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class Authenticate_Arg {
+        private string loginField;
+        private string passwordField;
+        /// <remarks/>
+        public string Login {
+            get {
+                return this.loginField;
+            }
+            set {
+                this.loginField = value;
+            }
+        }
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetReport_Arg {
+        private Def_Arg d_ArgField;
+        private int repViewField;
+        private int year_crField;
+        private int stateField;
+        private string fedOkrugIDField;
+        private string iDOKATOField;
+        private int user_IDField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int RepView {
+            get {
+                return this.repViewField;
+            }
+            set {
+                this.repViewField = value;
+            }
+        }
+        /// <remarks/>
+        public int year_cr {
+            get {
+                return this.year_crField;
+            }
+            set {
+                this.year_crField = value;
+            }
+        }
+        /// <remarks/>
+        public int State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        /// <remarks/>
+        public string FedOkrugID {
+            get {
+                return this.fedOkrugIDField;
+            }
+            set {
+                this.fedOkrugIDField = value;
+            }
+        }
+        /// <remarks/>
+        public string IDOKATO {
+            get {
+                return this.iDOKATOField;
+            }
+            set {
+                this.iDOKATOField = value;
+            }
+        }
+        /// <remarks/>
+        public int User_ID {
+            get {
+                return this.user_IDField;
+            }
+            set {
+                this.user_IDField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TReport {
+        private string userNameField;
+        private string name_type_sqrtField;
+        private int numberField;
+        private string stateNameField;
+        private int mnf_yearField;
+        private int mnf_quarterField;
+        private string name_display_customer_prField;
+        private string fedOkrugNameField;
+        private string oKATONameField;
+        private int userIdField;
+        private int id_cust_prField;
+        private int stateField;
+        private string fedOkrugIDField;
+        private string iDOKATOField;
+        private int type_rqstField;
+        private int mnf_year_crField;
+        /// <remarks/>
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        /// <remarks/>
+        public string name_type_sqrt {
+            get {
+                return this.name_type_sqrtField;
+            }
+            set {
+                this.name_type_sqrtField = value;
+            }
+        }
+        /// <remarks/>
+        public int Number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+            }
+        }
+        /// <remarks/>
+        public string StateName {
+            get {
+                return this.stateNameField;
+            }
+            set {
+                this.stateNameField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_year {
+            get {
+                return this.mnf_yearField;
+            }
+            set {
+                this.mnf_yearField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_quarter {
+            get {
+                return this.mnf_quarterField;
+            }
+            set {
+                this.mnf_quarterField = value;
+            }
+        }
+        /// <remarks/>
+        public string name_display_customer_pr {
+            get {
+                return this.name_display_customer_prField;
+            }
+            set {
+                this.name_display_customer_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string FedOkrugName {
+            get {
+                return this.fedOkrugNameField;
+            }
+            set {
+                this.fedOkrugNameField = value;
+            }
+        }
+        /// <remarks/>
+        public string OKATOName {
+            get {
+                return this.oKATONameField;
+            }
+            set {
+                this.oKATONameField = value;
+            }
+        }
+        /// <remarks/>
+        public int UserId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+            }
+        }
+        /// <remarks/>
+        public int id_cust_pr {
+            get {
+                return this.id_cust_prField;
+            }
+            set {
+                this.id_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public int State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        /// <remarks/>
+        public string FedOkrugID {
+            get {
+                return this.fedOkrugIDField;
+            }
+            set {
+                this.fedOkrugIDField = value;
+            }
+        }
+        /// <remarks/>
+        public string IDOKATO {
+            get {
+                return this.iDOKATOField;
+            }
+            set {
+                this.iDOKATOField = value;
+            }
+        }
+        /// <remarks/>
+        public int type_rqst {
+            get {
+                return this.type_rqstField;
+            }
+            set {
+                this.type_rqstField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_year_cr {
+            get {
+                return this.mnf_year_crField;
+            }
+            set {
+                this.mnf_year_crField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TReport_List {
+        private TReport[] report_listField;
+        /// <remarks/>
+        public TReport[] report_list {
+            get {
+                return this.report_listField;
+            }
+            set {
+                this.report_listField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetReport_Result {
+        private TReport_List reportsField;
+        /// <remarks/>
+        public TReport_List reports {
+            get {
+                return this.reportsField;
+            }
+            set {
+                this.reportsField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetMnfRecords_Arg {
+        private Def_Arg d_ArgField;
+        private int userIdField;
+        private int stateField;
+        private string fedOkrugIDField;
+        private string iDOKATOField;
+        private int mnf_yearField;
+        private int mnf_quarterField;
+        private int id_cust_prField;
+        private int year_crField;
+        private int id_type_rqstField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int UserId {
+            get {
+                return this.userIdField;
+            }
+            set {
+                this.userIdField = value;
+            }
+        }
+        /// <remarks/>
+        public int State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        /// <remarks/>
+        public string FedOkrugID {
+            get {
+                return this.fedOkrugIDField;
+            }
+            set {
+                this.fedOkrugIDField = value;
+            }
+        }
+        /// <remarks/>
+        public string IDOKATO {
+            get {
+                return this.iDOKATOField;
+            }
+            set {
+                this.iDOKATOField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_year {
+            get {
+                return this.mnf_yearField;
+            }
+            set {
+                this.mnf_yearField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_quarter {
+            get {
+                return this.mnf_quarterField;
+            }
+            set {
+                this.mnf_quarterField = value;
+            }
+        }
+        /// <remarks/>
+        public int id_cust_pr {
+            get {
+                return this.id_cust_prField;
+            }
+            set {
+                this.id_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public int year_cr {
+            get {
+                return this.year_crField;
+            }
+            set {
+                this.year_crField = value;
+            }
+        }
+        /// <remarks/>
+        public int id_type_rqst {
+            get {
+                return this.id_type_rqstField;
+            }
+            set {
+                this.id_type_rqstField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TMnfRecordsItem {
+        private int id_request_mnf_pField;
+        private string numField;
+        private string name_prField;
+        private string name_ippField;
+        private string name_type_rqstField;
+        private string okvedField;
+        private string okpField;
+        private string name_customer_prField;
+        private int stateIdField;
+        private string stateField;
+        private string fedOkrugNameField;
+        private string oKATONameField;
+        private int mnf_yearField;
+        private int mnf_quarterField;
+        private System.DateTime datecrField;
+        private System.DateTime dtActField;
+        private string descriptionField;
+        private System.DateTime dtUpField;
+        /// <remarks/>
+        public int id_request_mnf_p {
+            get {
+                return this.id_request_mnf_pField;
+            }
+            set {
+                this.id_request_mnf_pField = value;
+            }
+        }
+        /// <remarks/>
+        public string num {
+            get {
+                return this.numField;
+            }
+            set {
+                this.numField = value;
+            }
+        }
+        /// <remarks/>
+        public string name_pr {
+            get {
+                return this.name_prField;
+            }
+            set {
+                this.name_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string name_ipp {
+            get {
+                return this.name_ippField;
+            }
+            set {
+                this.name_ippField = value;
+            }
+        }
+        /// <remarks/>
+        public string Name_type_rqst {
+            get {
+                return this.name_type_rqstField;
+            }
+            set {
+                this.name_type_rqstField = value;
+            }
+        }
+        /// <remarks/>
+        public string okved {
+            get {
+                return this.okvedField;
+            }
+            set {
+                this.okvedField = value;
+            }
+        }
+        /// <remarks/>
+        public string okp {
+            get {
+                return this.okpField;
+            }
+            set {
+                this.okpField = value;
+            }
+        }
+        /// <remarks/>
+        public string name_customer_pr {
+            get {
+                return this.name_customer_prField;
+            }
+            set {
+                this.name_customer_prField = value;
+            }
+        }
+        /// <remarks/>
+        public int StateId {
+            get {
+                return this.stateIdField;
+            }
+            set {
+                this.stateIdField = value;
+            }
+        }
+        /// <remarks/>
+        public string State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        /// <remarks/>
+        public string FedOkrugName {
+            get {
+                return this.fedOkrugNameField;
+            }
+            set {
+                this.fedOkrugNameField = value;
+            }
+        }
+        /// <remarks/>
+        public string OKATOName {
+            get {
+                return this.oKATONameField;
+            }
+            set {
+                this.oKATONameField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_year {
+            get {
+                return this.mnf_yearField;
+            }
+            set {
+                this.mnf_yearField = value;
+            }
+        }
+        /// <remarks/>
+        public int mnf_quarter {
+            get {
+                return this.mnf_quarterField;
+            }
+            set {
+                this.mnf_quarterField = value;
+            }
+        }
+        /// <remarks/>
+        public System.DateTime datecr {
+            get {
+                return this.datecrField;
+            }
+            set {
+                this.datecrField = value;
+            }
+        }
+        /// <remarks/>
+        public System.DateTime DtAct {
+            get {
+                return this.dtActField;
+            }
+            set {
+                this.dtActField = value;
+            }
+        }
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        /// <remarks/>
+        public System.DateTime DtUp {
+            get {
+                return this.dtUpField;
+            }
+            set {
+                this.dtUpField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TMnfRecords {
+        private TMnfRecordsItem[] mnfRecordsItemsField;
+        /// <remarks/>
+        public TMnfRecordsItem[] MnfRecordsItems {
+            get {
+                return this.mnfRecordsItemsField;
+            }
+            set {
+                this.mnfRecordsItemsField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetMnfRecords_Result {
+        private TMnfRecords mnfRecordsField;
+        /// <remarks/>
+        public TMnfRecords MnfRecords {
+            get {
+                return this.mnfRecordsField;
+            }
+            set {
+                this.mnfRecordsField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetMnfLink_Arg {
+        private Def_Arg d_ArgField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TLink {
+        private string nameField;
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TLink_List {
+        private TLink[] link_listField;
+        /// <remarks/>
+        public TLink[] link_list {
+            get {
+                return this.link_listField;
+            }
+            set {
+                this.link_listField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetMnfLink_Result {
+        private TLink_List linksField;
+        /// <remarks/>
+        public TLink_List links {
+            get {
+                return this.linksField;
+            }
+            set {
+                this.linksField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetUserList_Arg {
+        private Def_Arg d_ArgField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TSprav3 {
+        private int idField;
+        private string name1Field;
+        private string name2Field;
+        /// <remarks/>
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        /// <remarks/>
+        public string name1 {
+            get {
+                return this.name1Field;
+            }
+            set {
+                this.name1Field = value;
+            }
+        }
+        /// <remarks/>
+        public string name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TSprav_UserList {
+        private TSprav3[] sprav_listField;
+        /// <remarks/>
+        public TSprav3[] sprav_list {
+            get {
+                return this.sprav_listField;
+            }
+            set {
+                this.sprav_listField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetUserList_Result {
+        private TSprav_UserList sprav_UserListField;
+        /// <remarks/>
+        public TSprav_UserList Sprav_UserList {
+            get {
+                return this.sprav_UserListField;
+            }
+            set {
+                this.sprav_UserListField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class getNamePtr_Arg {
+        private Def_Arg d_ArgField;
+        private int segmField;
+        private int сlass_priorField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int Segm {
+            get {
+                return this.segmField;
+            }
+            set {
+                this.segmField = value;
+            }
+        }
+        /// <remarks/>
+        public int Сlass_prior {
+            get {
+                return this.сlass_priorField;
+            }
+            set {
+                this.сlass_priorField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TSprav2 {
+        private string name1Field;
+        private string name2Field;
+        /// <remarks/>
+        public string name1 {
+            get {
+                return this.name1Field;
+            }
+            set {
+                this.name1Field = value;
+            }
+        }
+        /// <remarks/>
+        public string name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TSprav_List2 {
+        private TSprav2[] sprav_listField;
+        /// <remarks/>
+        public TSprav2[] sprav_list {
+            get {
+                return this.sprav_listField;
+            }
+            set {
+                this.sprav_listField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class getNamePtr_Result {
+        private TSprav_List2 spravField;
+        /// <remarks/>
+        public TSprav_List2 Sprav {
+            get {
+                return this.spravField;
+            }
+            set {
+                this.spravField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetClassIpp_Arg {
+        private Def_Arg d_ArgField;
+        private int classPriorIDField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int ClassPriorID {
+            get {
+                return this.classPriorIDField;
+            }
+            set {
+                this.classPriorIDField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetEnterprises_Arg {
+        private Def_Arg d_ArgField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TEnterprise {
+        private int id_custField;
+        /// <remarks/>
+        public int id_cust {
+            get {
+                return this.id_custField;
+            }
+            set {
+                this.id_custField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TEnterprises {
+        private TEnterprise[] sprav_EnterprisesField;
+        /// <remarks/>
+        public TEnterprise[] sprav_Enterprises {
+            get {
+                return this.sprav_EnterprisesField;
+            }
+            set {
+                this.sprav_EnterprisesField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetEnterprises_Result {
+        private TEnterprises enterprisesField;
+        /// <remarks/>
+        public TEnterprises Enterprises {
+            get {
+                return this.enterprisesField;
+            }
+            set {
+                this.enterprisesField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class ChangeState_Arg {
+        private Def_Arg d_ArgField;
+        private int id_request_mnf_pField;
+        private int changeStateField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int id_request_mnf_p {
+            get {
+                return this.id_request_mnf_pField;
+            }
+            set {
+                this.id_request_mnf_pField = value;
+            }
+        }
+        /// <remarks/>
+        public int ChangeState {
+            get {
+                return this.changeStateField;
+            }
+            set {
+                this.changeStateField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class ChangeState_Result {
+        private int iErrorTypeField;
+        /// <remarks/>
+        public int iErrorType {
+            get {
+                return this.iErrorTypeField;
+            }
+            set {
+                this.iErrorTypeField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetCust_Arg {
+        private Def_Arg d_ArgField;
+        private int id_cust_prField;
+        /// <remarks/>
+        public Def_Arg D_Arg {
+            get {
+                return this.d_ArgField;
+            }
+            set {
+                this.d_ArgField = value;
+            }
+        }
+        /// <remarks/>
+        public int id_cust_pr {
+            get {
+                return this.id_cust_prField;
+            }
+            set {
+                this.id_cust_prField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class TCust {
+        private string name_cust_prField;
+        private string country_cust_prField;
+        private string city_cust_prField;
+        private string addr_cust_prField;
+        private string fio_cust_prField;
+        private string phone_cust_prField;
+        private string email_cust_prField;
+        private string www_cust_prField;
+        /// <remarks/>
+        public string name_cust_pr {
+            get {
+                return this.name_cust_prField;
+            }
+            set {
+                this.name_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string country_cust_pr {
+            get {
+                return this.country_cust_prField;
+            }
+            set {
+                this.country_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string city_cust_pr {
+            get {
+                return this.city_cust_prField;
+            }
+            set {
+                this.city_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string addr_cust_pr {
+            get {
+                return this.addr_cust_prField;
+            }
+            set {
+                this.addr_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string fio_cust_pr {
+            get {
+                return this.fio_cust_prField;
+            }
+            set {
+                this.fio_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string phone_cust_pr {
+            get {
+                return this.phone_cust_prField;
+            }
+            set {
+                this.phone_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string email_cust_pr {
+            get {
+                return this.email_cust_prField;
+            }
+            set {
+                this.email_cust_prField = value;
+            }
+        }
+        /// <remarks/>
+        public string www_cust_pr {
+            get {
+                return this.www_cust_prField;
+            }
+            set {
+                this.www_cust_prField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetCust_Result {
+        private TCust custField;
+        /// <remarks/>
+        public TCust Cust {
+            get {
+                return this.custField;
+            }
+            set {
+                this.custField = value;
+            }
+        }
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetOKCM_Arg {
+    }
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regional-registry.example/")]
+    public partial class GetOKCM_Result {
     }
 }
