@@ -283,10 +283,12 @@ namespace mnf_client
 
         private void bt_site_1_Click(object sender, EventArgs e)
         {
+            getLink();
         }
 
         private void bt_site_2_Click(object sender, EventArgs e)
         {
+            getLink();
         }
 
         private void bt_help_Click(object sender, EventArgs e)

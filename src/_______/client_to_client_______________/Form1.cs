@@ -549,6 +549,14 @@ namespace mnf_client
             if (dg_srcfin.Rows.Count > 0)
                 dg_srcfin.Rows.Remove(dg_srcfin.CurrentRow);
         }
+        /// <summary>
+        /// Удаление строки в таблице уровня локализации
+        /// </summary>
+        private void del_lev()
+        {
+            if (dg_lev.Rows.Count > 0)
+                dg_lev.Rows.Remove(dg_lev.CurrentRow);
+        }
         //**********************************************************************
         // Вкладка статус ипп
         //**********************************************************************

@@ -249,7 +249,10 @@ namespace mnf_client
                     GetSprOkato_Arg request = new GetSprOkato_Arg();
                     request.D_Arg = this.defarg;
                     request.Sort = 1;
-                    this.s.GetSprOkato(request);
+                    GetSprOkato_Result result = this.s.GetSprOkato(request);
+                    this.cb_region_flt.DataSource = result.Sprav_Okato.sprav_list;
+                    this.cb_region_flt.DisplayMember = "name1";
+                    this.cb_region_flt.ValueMember = "id";
                 }
                 else
                 {

@@ -319,6 +319,33 @@ namespace mnf_client
             cur_id_cust_pr = res_Enterprises.Enterprises.sprav_Enterprises[0].id_cust;
         }
 
+        private void GetCust()                              // получение реквизитов организации заказчика
+        {
+            GetCust_Arg C_Arg = new GetCust_Arg();
+            C_Arg.D_Arg = defarg;
+            C_Arg.id_cust_pr = cur_id_cust_pr;
+
+            GetCust_Result res_Cust = new GetCust_Result();
+            try
+            {
+                res_Cust = s.GetCust(C_Arg);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Сервер не отвечает или временно недоступен ");
+                return;
+            }
+
+            tb_name_cust_pr.Text = res_Cust.Cust.name_cust_pr;
+            tb_country_cust_pr.Text = res_Cust.Cust.country_cust_pr;
+            tb_city_cust_pr.Text = res_Cust.Cust.city_cust_pr;
+            tb_addr_cust_pr.Text = res_Cust.Cust.addr_cust_pr;
+            tb_fio_cust_pr.Text = res_Cust.Cust.fio_cust_pr;
+            tb_phone_cust_pr.Text = res_Cust.Cust.phone_cust_pr;
+            tb_email_cust_pr.Text = res_Cust.Cust.email_cust_pr;
+            tb_www_cust_pr.Text = res_Cust.Cust.www_cust_pr;
+        }
+
         #endregion
         #region файл отчетов
         private void GetReport()                            // получение сводного отчета для данного пользователя
