@@ -96,12 +96,19 @@ namespace mnf_client {
 
         private System.Threading.SendOrPostCallback GetCustOperationCompleted;
 
+        // The service's address from the program's config file (appSettings "wsrv_mnf_url"), read before
+        // the base class is built: under Mono, System.Web.Services then takes over the config system.
+        private static string urlSetting;
+        
+        static wsrv_mnf() {
+            urlSetting = System.Configuration.ConfigurationManager.AppSettings["wsrv_mnf_url"];
+        }
+        
         /// <remarks/>
         public wsrv_mnf() {
             this.Url = "http://www.melvetec.ru/wsmnfv2/wsrv_mnf.asmx";
-            string url = System.Configuration.ConfigurationManager.AppSettings["wsrv_mnf_url"];
-            if (url != null) {
-                this.Url = url;
+            if (urlSetting != null) {
+                this.Url = urlSetting;
             }
         }
         

@@ -23,7 +23,7 @@ namespace mnf_client
             t.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             foreach (Control c in cells)
             {
-                if ((c is TextBoxBase || c is ComboBox) && c.Width < 320) { c.Width = 320; }
+                if ((c is TextBox || c is ComboBox) && c.Width < 320) { c.Width = 320; }
             }
             t.Controls.AddRange(cells);
             parent.Controls.Add(t);
@@ -33,7 +33,15 @@ namespace mnf_client
         // элементы в ряд
         internal static FlowLayoutPanel strip(params Control[] controls)
         {
+            return strip(FlowDirection.LeftToRight, controls);
+        }
+
+        // элементы в ряд или один под другим
+        internal static FlowLayoutPanel strip(FlowDirection direction, params Control[] controls)
+        {
             FlowLayoutPanel f = new FlowLayoutPanel();
+            f.FlowDirection = direction;
+            f.WrapContents = false;
             f.AutoSize = true;
             f.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             f.Controls.AddRange(controls);
@@ -51,9 +59,8 @@ namespace mnf_client
         // элементы один под другим
         internal static FlowLayoutPanel column(Control parent)
         {
-            FlowLayoutPanel f = row(parent);
-            f.FlowDirection = FlowDirection.TopDown;
-            f.WrapContents = false;
+            FlowLayoutPanel f = strip(FlowDirection.TopDown);
+            parent.Controls.Add(f);
             return f;
         }
 
@@ -72,7 +79,7 @@ namespace mnf_client
             g.Text = text;
             g.AutoSize = true;
             g.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            table(g, cells).Dock = DockStyle.Fill;
+            table(g, cells).Location = g.DisplayRectangle.Location;
             return g;
         }
 

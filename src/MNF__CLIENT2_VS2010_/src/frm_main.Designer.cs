@@ -444,6 +444,7 @@ namespace mnf_client
                 col(this.type_rqst, "type_rqst", false), col(this.mnf_year_cr, "Год создания", true)));
             this.dgvPPRReportTable.Dock = DockStyle.Fill;
             this.textBox1.ReadOnly = true;
+            this.textBox1.Width = 400;
             row(this.tabPage1, button(this.bt_review, "Обновить отчет"), button(this.bt_help_1, "Справка"),
                 button(this.bt_site_1, "Сайт"), button(this.bt_exit, "Выход"), this.textBox1).Dock = DockStyle.Top;
             this.dgvPPRReportTable.BringToFront();
@@ -464,6 +465,11 @@ namespace mnf_client
                 caption(this.label127, "Тип обращения"), this.cb_typerqst_flt,
                 button(this.btFilterApply, "Применить"));
             this.groupBox9.Dock = DockStyle.Left;
+            foreach (ComboBox cb in new ComboBox[] { this.cb_user_flt, this.cb_status_flt, this.cb_fedokrug_flt, this.cb_region_flt,
+                this.cb_mnf_year_flt, this.cb_mnf_quarter_flt, this.cb_mnf_year_cr_flt, this.cb_typerqst_flt })
+            {
+                cb.Width = 180;
+            }
             this.pn_edit.AutoSize = true;
             this.pn_edit.Dock = DockStyle.Top;
             this.tabPage13.Controls.Add(this.pn_edit);
@@ -587,10 +593,11 @@ namespace mnf_client
                 caption(this.label10, "Характер работы"), this.cb_typeinv_cr,
                 caption(this.label32, "Стадия создания"), this.cb_StCrIpp);
             this.lb_history_st_cr_ipp.Width = 500;
+            this.lb_history_st_cr_ipp.Height = 120;
             this.lb_cr.Visible = false;
             group(p, this.groupBox24, "История изменения стадии создания",
                 this.lb_history_st_cr_ipp,
-                strip(button(this.bt_history_st_cr_ipp, "Добавить"), button(this.bt_history_st_cr_ipp_chan, "Изменить"),
+                strip(FlowDirection.TopDown, button(this.bt_history_st_cr_ipp, "Добавить"), button(this.bt_history_st_cr_ipp_chan, "Изменить"),
                     button(this.bt_history_st_cr_ipp_del, "Удалить"), button(this.bt_history_st_cr_ipp_up, "Вверх"),
                     button(this.bt_history_st_cr_ipp_down, "Вниз")), this.lb_cr);
             group(p, this.groupBox5, "Организация, способная выполнить разработку",
@@ -605,19 +612,19 @@ namespace mnf_client
 
             // локализация
             p = page(this.tc_ord, this.tp7, "Локализация");
-            group(p, this.groupBox16, "Степень локализации",
+            group(p, this.groupBox16, "Степень локализации", strip(FlowDirection.TopDown,
                 strip(group(this.groupBox33, "2015 г.", caption(this.label117, "Факт, %"), this.tb_local15),
                     group(this.groupBox27, "2016 г.", caption(this.label105, "План, %"), this.tb_local16),
-                    group(this.groupBox32, "2017 г.", caption(this.label107, "План, %"), this.tb_local17),
-                    group(this.groupBox25, "2018 г.", caption(this.label90, "План, %"), this.tb_local18),
+                    group(this.groupBox32, "2017 г.", caption(this.label107, "План, %"), this.tb_local17)),
+                strip(group(this.groupBox25, "2018 г.", caption(this.label90, "План, %"), this.tb_local18),
                     group(this.groupBox26, "2019 г.", caption(this.label92, "План, %"), this.tb_local19),
-                    group(this.groupBox23, "2020 г.", caption(this.label88, "План, %"), this.tb_local20)));
+                    group(this.groupBox23, "2020 г.", caption(this.label88, "План, %"), this.tb_local20))));
             grid(this.dg_lev, col(this.mnf_id, "mnf_id", false), col(this.levloc_id, "levloc_id", false),
                 col(this.levloc_name, "Уровень локализации", true));
-            this.dg_lev.Width = 600;
+            this.dg_lev.Width = 500;
             this.dg_lev.Height = 150;
             group(p, this.groupBox34, "Уровень локализации", this.dg_lev,
-                strip(button(this.bt_add_lev, "Добавить"), button(this.bt_chan_lev, "Изменить"), button(this.bt_del_lev, "Удалить")));
+                strip(FlowDirection.TopDown, button(this.bt_add_lev, "Добавить"), button(this.bt_chan_lev, "Изменить"), button(this.bt_del_lev, "Удалить")));
             this.cb_flag_status_ppi.Text = "Присвоен статус ППИ";
             this.cb_flag_status_ppi.AutoSize = true;
             p.Controls.Add(this.cb_flag_status_ppi);
@@ -658,10 +665,10 @@ namespace mnf_client
             grid(this.dg_shifr, col(this.id_shifr_prt, "id_shifr_prt", false), col(this.id_class_tn, "id_class_tn", false),
                 col(this.id_order, "id_order", false), col(this.shifr_prt, "Шифр", true), col(this.name_prt, "Наименование", true),
                 col(this.name_class_tn, "Класс", true), col(this.name_sours, "Приказ", true));
-            this.dg_shifr.Width = 700;
+            this.dg_shifr.Width = 500;
             this.dg_shifr.Height = 200;
             group(p, this.groupBox35, "Шифры направлений затрат по кодам КОСГУ", this.dg_shifr,
-                strip(button(this.bt_add_shifr, "Добавить"), button(this.bt_chan_shifr, "Изменить"), button(this.bt_del_shifr, "Удалить")));
+                strip(FlowDirection.TopDown, button(this.bt_add_shifr, "Добавить"), button(this.bt_chan_shifr, "Изменить"), button(this.bt_del_shifr, "Удалить")));
 
             // заказчик (для всех типов обращений, кроме 2)
             p = page(this.tc_ord, this.tp3, "Заказчик");
@@ -706,10 +713,10 @@ namespace mnf_client
             p = page(this.tc_ord, this.tp9, "Источники финансирования");
             grid(this.dg_srcfin, col(this.finsrcid, "finsrcid", false), col(this.finsrcname, "Источник", true),
                 col(this.prjplan, "План", true), col(this.prjfact, "Факт", true), col(this.osvprjfact, "Факт освоения", true));
-            this.dg_srcfin.Width = 700;
+            this.dg_srcfin.Width = 500;
             this.dg_srcfin.Height = 200;
             group(p, this.groupBox31, "Источники финансирования проекта", this.dg_srcfin,
-                strip(button(this.bt_add_src, "Добавить"), button(this.bt_chan_src, "Изменить"), button(this.bt_del_src, "Удалить")));
+                strip(FlowDirection.TopDown, button(this.bt_add_src, "Добавить"), button(this.bt_chan_src, "Изменить"), button(this.bt_del_src, "Удалить")));
 
             // списки с выбором значения
             foreach (ComboBox cb in new ComboBox[] { this.cb_user_flt, this.cb_status_flt, this.cb_fedokrug_flt, this.cb_region_flt,

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using wsrv_mnf_stub;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace mnf_client.Tests
+{
+    // Drives the program as a user does: the stand-in of the web service on the client's address (App.config),
+    // frm_main on a thread of its own, its modal dialogs and message boxes answered from a timer.
+    public class Ui
+    {
+        public Service Service;
+        public frm_main Main;
+        public readonly List<string> Messages = new List<string>();     // the texts of the message boxes shown
+        public DialogResult Reply = DialogResult.Yes;                   // the answer to a message box
+        private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+        private string failure;
+        private bool busy;                                              // an answer is running
+
+        // Starts the stand-in, runs the test on a UI thread, stops the stand-in.
+        public static void Run(Action<Ui> test)
+        {
+            Ui ui = new Ui();
+            Uri url = new Uri(new wsrv_mnf().Url);
+            ui.Service = new Service(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wsrv_mnf_data.xml"));
+            ui.Service.Start(url.GetLeftPart(UriPartial.Authority) + "/");
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += delegate { ui.Tick(); };
+                timer.Start();
+                try
+                {
+                    test(ui);
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                timer.Stop();
+                if (ui.Main != null) { ui.Main.Dispose(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            bool done = thread.Join(TimeSpan.FromSeconds(90));
+            ui.Service.Stop();
+            Assert.True(done, "the test did not finish");
+            if (error != null) { throw new Exception(error.Message, error); }
+            Assert.Null(ui.failure);
+        }
+
+        // The next dialog that opens gets this answer.
+        public void Answer(Action<Form> answer)
+        {
+            answers.Enqueue(answer);
+        }
+
+        // Starts the program and answers its login dialog.
+        public void Start(string login, string password)
+        {
+            Answer(f => Login(f, login, password));
+            Main = new frm_main();
+            Main.Show();
+        }
+
+        public static void Login(Form f, string login, string password)
+        {
+            Assert.IsType<frm_autent>(f);
+            Get<TextBox>(f, "tb_login").Text = login;
+            Get<TextBox>(f, "tb_password").Text = password;
+            Click(f, "bt_ok");
+        }
+
+        // The main window's field of that name.
+        public T Get<T>(string name)
+        {
+            return Get<T>(Main, name);
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        // A click on the main window's button, as the program wires it.
+        public void Click(string button)
+        {
+            Click(Main, button);
+        }
+
+        public static void Click(Form f, string button)
+        {
+            typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Button>(f, button), new object[] { EventArgs.Empty });
+        }
+
+        // The last message box's text.
+        public string LastMessage
+        {
+            get { return Messages.Count == 0 ? null : Messages[Messages.Count - 1]; }
+        }
+
+        // Answers message boxes, and the newest other dialog with the next answer; an answer runs from
+        // the dialog's own loop, so that the message boxes it shows are answered too.
+        private void Tick()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (f.GetType().Name == "MessageBoxForm" && answered.Add(f))
+                {
+                    Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    f.DialogResult = Reply;
+                    return;
+                }
+            }
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Main && f.Visible && f.Modal);
+            if (busy || dialog == null || dialog.DialogResult != DialogResult.None
+                || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"))
+            {
+                return;
+            }
+            if (answers.Count == 0)
+            {
+                failure = "unexpected dialog: " + dialog.GetType().Name + " " + dialog.Text;
+                dialog.DialogResult = DialogResult.Cancel;
+                return;
+            }
+            Action<Form> answer = answers.Dequeue();
+            busy = true;
+            dialog.BeginInvoke(new MethodInvoker(() =>
+            {
+                try
+                {
+                    answer(dialog);
+                }
+                catch (Exception e)
+                {
+                    failure = e.Message;
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+                busy = false;
+            }));
+        }
+    }
+}
