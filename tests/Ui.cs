@@ -81,6 +81,71 @@ namespace mnf_client.Tests
             Click(f, "bt_ok");
         }
 
+        // A stored request, added as that user through the stand-in's own operations; returns its id.
+        public int Seed(string login, string num, string region, int typePrj)
+        {
+            Def_Arg d = new Def_Arg();
+            d.SeanceID = Service.Authenticatev1(new Authenticate_Arg { Login = login, Password = login }).res.SeanceID;
+            DateTime none = new DateTime(1111, 11, 11);
+            AddRecord_Arg a = new AddRecord_Arg
+            {
+                D_Arg = d, num = num, name_pr = "Продукция " + num, Description = "", okdp2 = "12.34.56.789", IDOKATO = region,
+                mnf_year = 2024, mnf_quarter = 2, id_type_rqst = 1, id_type_prj = typePrj, id_cust_pr = 1, id_segm = 1,
+                id_class_prior = 1, id_class_ipp = 1, id_st_cr_ipp = 1, id_doc = 1, plan2015 = 100, okved = "28.41",
+                okved2 = "28.41", tnved = "8458", okp = "381100", dt_start_cr = none, dt_end_cr = none, serial_production_dt = none
+            };
+            return Service.AddRecordv2(a).res.id;
+        }
+
+        // The stored request, as the stand-in gives it.
+        public TRec Stored(int id)
+        {
+            return Service.SearchRecordv2(new SearchRecord_Arg { mnf_p_ID = id }).Record.Rec;
+        }
+
+        // The register's requests of the chosen report row.
+        public void OpenRegister(int reportRow)
+        {
+            DataGridView report = Get<DataGridView>("dgvPPRReportTable");
+            report.CurrentCell = report.Rows[reportRow].Cells["UserName"];
+            Get<TabControl>("tc_main").SelectedIndex = 1;
+        }
+
+        // The request of the register's row on the request page.
+        public void OpenRequest(int row)
+        {
+            DataGridView register = Get<DataGridView>("dg_mnfrecordsTable");
+            register.CurrentCell = register.Rows[row].Cells["f_num"];
+            Get<TabControl>("tc_orders").SelectedIndex = 1;
+        }
+
+        // A new request on the register's form (btAdd), with every field the save checks filled.
+        public void AddNew(int typeRqst, int typePrj)
+        {
+            Get<TabControl>("tc_main").SelectedIndex = 1;
+            Answer(f =>
+            {
+                Get<ComboBox>(f, "cb_typerqst").SelectedValue = typeRqst;
+                Get<ComboBox>(f, "cb_typeproj").SelectedValue = typePrj;
+                Click(f, "bt_ok");
+            });
+            Click("btAdd");
+            Get<ComboBox>("cb_segm").SelectedValue = 1;
+            Get<ComboBox>("cb_class_prior").SelectedValue = 1;
+            Get<ComboBox>("cb_class_ipp").SelectedValue = 2;
+            Get<ComboBox>("cb_StCrIpp").SelectedValue = 2;
+            Get<ComboBox>("cb_ntd").SelectedValue = 1;
+            Get<ComboBox>("cb_fedokrug").SelectedValue = 1;
+            Get<ComboBox>("cb_region").SelectedValue = 46;
+            Get<TextBox>("tb_name_pr").Text = "Станок";
+            Get<MaskedTextBox>("tb_plan2015").Text = "150";
+            Get<TextBox>("tb_okved").Text = Get<TextBox>("tb_okved2").Text = "28.41";
+            Get<TextBox>("tb_tnved").Text = "8458";
+            Get<TextBox>("tb_okp").Text = "381100";
+            Get<TextBox>("tb_okdp2").Text = "28.41.11.000";
+            Get<MaskedTextBox>("tb_num2").Text = "5";
+        }
+
         // The main window's field of that name.
         public T Get<T>(string name)
         {
