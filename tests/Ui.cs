@@ -154,7 +154,12 @@ namespace mnf_client.Tests
 
         public static T Get<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+            Type type = o.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
         // A click on the main window's button, as the program wires it.
@@ -163,10 +168,18 @@ namespace mnf_client.Tests
             Click(Main, button);
         }
 
-        public static void Click(Form f, string button)
+        public static void Click(object o, string button)
         {
             typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Get<Button>(f, button), new object[] { EventArgs.Empty });
+                .Invoke(Get<Button>(o, button), new object[] { EventArgs.Empty });
+        }
+
+        // Picks the file in the program's file dialog, as the dialog's own button does.
+        public void ChooseFile(string dialog, string file)
+        {
+            FileDialog d = Get<FileDialog>(dialog);
+            Get<ComboBox>(d, "fileNameComboBox").Text = file;
+            Click(d, "openSaveButton");
         }
 
         // The last message box's text.
