@@ -85,9 +85,7 @@ namespace mnf_client.Tests
             {
                 ui.Seed("user", "0001-001-PR-2024", "45", 0);
                 ui.Start("user", "user");
-                ui.OpenRegister(0);
-                ui.OpenRequest(0);
-                ui.Click("btChan");
+                ui.ChangeStored();
                 Assert.False(ui.Get<TextBox>("tb_name_pr").ReadOnly);
                 ui.Get<TextBox>("tb_name_pr").Text = "Фрезерный станок";
                 ui.Click("btSave");
@@ -105,9 +103,7 @@ namespace mnf_client.Tests
             {
                 ui.Seed("user", "0001-001-PR-2024", "45", 0);
                 ui.Start("user", "user");
-                ui.OpenRegister(0);
-                ui.OpenRequest(0);
-                ui.Click("btChan");
+                ui.ChangeStored();
                 ui.Get<TextBox>("tb_name_pr").Text = "Фрезерный станок";
                 ui.Main.Close();
                 Assert.Equal("Необходимо сохранить заявку или отменить изменения!", ui.LastMessage);

@@ -30,9 +30,7 @@ namespace mnf_client.Tests
             {
                 ui.Seed("user", "0001-001-PR-2024", "45", 0);
                 ui.Start("user", "user");
-                ui.OpenRegister(0);
-                ui.OpenRequest(0);
-                ui.Click("btChan");
+                ui.ChangeStored();
                 ListBox shown = ui.Get<ListBox>("lb_history_st_cr_ipp"), raw = ui.Get<ListBox>("lb_cr");
                 ui.Answer(Stage(2024, "2", 2));
                 ui.Click("bt_history_st_cr_ipp");

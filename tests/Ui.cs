@@ -119,6 +119,14 @@ namespace mnf_client.Tests
             Get<TabControl>("tc_orders").SelectedIndex = 1;
         }
 
+        // The first stored request of the first report row, opened on the form and changed (btChan).
+        public void ChangeStored()
+        {
+            OpenRegister(0);
+            OpenRequest(0);
+            Click("btChan");
+        }
+
         // A new request on the register's form (btAdd), with every field the save checks filled.
         public void AddNew(int typeRqst, int typePrj)
         {
