@@ -739,7 +739,6 @@ namespace mnf_client
                 this.cb_mnf_quarter_flt.Items.Add(q.ToString());
                 this.cb_mnf_quarter.Items.Add(q.ToString());
             }
-            this.od.Filter = this.sd.Filter = "XML (*.xml)|*.xml|Все файлы (*.*)|*.*";
 
             // события
             this.Load += new EventHandler(this.Form1_Load);
