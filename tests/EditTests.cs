@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -92,6 +93,7 @@ namespace mnf_client.Tests
                 Assert.Equal("Запись сохранена!", ui.LastMessage);
                 Assert.Equal("Фрезерный станок", ui.Stored(1).name_pr);
                 Assert.Equal("0001-001-PR-2024", ui.Stored(1).num);
+                Assert.Equal(new DateTime(2023, 9, 15), ui.Stored(1).serial_production_dt);
                 Assert.Equal(0, ui.Get<TabControl>("tc_orders").SelectedIndex);
             });
         }

@@ -94,6 +94,7 @@ namespace mnf_client.Tests
                 Assert.Equal(new[] { "0001", "001", "2024" }, new[] { "tb_num1", "tb_num2", "tb_num3" }.Select(n => ui.Get<TextBoxBase>(n).Text));
                 Assert.Equal("Редактируется", ui.Get<ComboBox>("cb_status").Text);
                 Assert.Equal("г. Москва", ui.Get<ComboBox>("cb_region").Text);
+                Assert.Equal("15.09.2023", ui.Get<MaskedTextBox>("tb_serial_production_dt").Text);
                 Assert.True(ui.Get<TextBox>("tb_name_pr").ReadOnly);
                 Assert.Equal(new[] { "Региональный бюджет" }, Column(ui.Get<DataGridView>("dg_srcfin"), "finsrcname"));
                 Assert.Equal(new[] { "226" }, Column(ui.Get<DataGridView>("dg_shifr"), "shifr_prt"));

@@ -92,7 +92,7 @@ namespace mnf_client.Tests
                 D_Arg = d, num = num, name_pr = "Продукция " + num, Description = "", okdp2 = "12.34.56.789", IDOKATO = region,
                 mnf_year = 2024, mnf_quarter = 2, id_type_rqst = 1, id_type_prj = typePrj, id_cust_pr = 1, id_segm = 1,
                 id_class_prior = 1, id_class_ipp = 1, id_st_cr_ipp = 1, id_doc = 1, plan2015 = 100, okved = "28.41",
-                okved2 = "28.41", tnved = "8458", okp = "381100", dt_start_cr = none, dt_end_cr = none, serial_production_dt = none
+                okved2 = "28.41", tnved = "8458", okp = "381100", dt_start_cr = none, dt_end_cr = none, serial_production_dt = new DateTime(2023, 9, 15)
             };
             return Service.AddRecordv2(a).res.id;
         }

@@ -772,6 +772,8 @@ namespace mnf_client
             this.dtp_dt_end_cr.ValueChanged += new EventHandler(this.dtp_dt_end_cr_ValueChanged);
             this.bt_dt_start_cr.Click += new EventHandler(this.bt_dt_start_cr_Click);
             this.bt_dt_end_cr.Click += new EventHandler(this.bt_dt_end_cr_Click);
+            this.dtp_serial_production_dt.ValueChanged += new EventHandler(this.dtp_serial_production_dt_ValueChanged);
+            this.bt_serial_production_dt.Click += new EventHandler(this.bt_serial_production_dt_Click);
             this.bt_history_st_cr_ipp.Click += new EventHandler(this.bt_history_st_cr_ipp_Click);
             this.bt_history_st_cr_ipp_chan.Click += new EventHandler(this.bt_history_st_cr_ipp_chan_Click);
             this.bt_history_st_cr_ipp_del.Click += new EventHandler(this.bt_history_st_cr_ipp_del_Click);

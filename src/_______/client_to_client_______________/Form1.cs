@@ -455,6 +455,15 @@ namespace mnf_client
             dtp_dt_end_cr.Value = DateTime.Now;
             tb_dt_end_cr.Text = "";
         }
+        private void dtp_serial_production_dt_ValueChanged(object sender, EventArgs e)
+        {
+            tb_serial_production_dt.Text = dtp_serial_production_dt.Value.ToString();
+        }
+        private void bt_serial_production_dt_Click(object sender, EventArgs e)
+        {
+            dtp_serial_production_dt.Value = DateTime.Now;
+            tb_serial_production_dt.Text = "";
+        }
         //**********************************************************************
         // Вкладка источники финансирования
         //**********************************************************************
