@@ -120,6 +120,44 @@ namespace mnf_client.Tests
         }
 
         [Fact]
+        public void Cost_codes_are_chosen_by_order_and_class_added_changed_deleted_and_stored()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Start("user", "user");
+                ui.AddNew(1, 1);
+                DataGridView grid = ui.Get<DataGridView>("dg_shifr");
+                ui.Answer(f =>
+                {
+                    Ui.Get<ComboBox>(f, "cb_order").SelectedValue = 2;
+                    Assert.Equal(new[] { "Текущие расходы" }, Ui.Get<ComboBox>(f, "cb_class_tn").Items.Cast<TSprav>().Select(i => i.name));
+                    Assert.Equal(new[] { "226", "340" }, Ui.Get<ComboBox>(f, "cb_shifr").Items.Cast<TGetShifrPtrEmpRec>().Select(i => i.shifr_prt));
+                    Ui.Get<ComboBox>(f, "cb_shifr").SelectedValue = 4;
+                    Ui.Click(f, "bt_ok");
+                });
+                ui.Click("bt_add_shifr");
+                ui.Answer(f => { Ui.Get<ComboBox>(f, "cb_shifr").SelectedValue = 2; Ui.Click(f, "bt_ok"); });
+                ui.Click("bt_add_shifr");
+                Assert.Equal(new object[] { 4, 6, 2, "340", "Увеличение стоимости материальных запасов", "Текущие расходы", "Приказ № 2 (план импортозамещения в энергетике)" },
+                    grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                grid.CurrentCell = grid.Rows[1].Cells["shifr_prt"];
+                ui.Answer(f =>
+                {
+                    Assert.Equal(new[] { "Приказ № 1 (план импортозамещения в машиностроении)", "Капитальные вложения", "Работы, услуги по содержанию имущества" },
+                        new[] { "cb_order", "cb_class_tn", "cb_shifr" }.Select(n => Ui.Get<ComboBox>(f, n).Text));
+                    Ui.Get<ComboBox>(f, "cb_shifr").SelectedValue = 1;
+                    Ui.Click(f, "bt_ok");
+                });
+                ui.Click("bt_chan_shifr");
+                grid.CurrentCell = grid.Rows[0].Cells["shifr_prt"];
+                ui.Click("bt_del_shifr");
+                Assert.Equal(new object[] { "310" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["shifr_prt"].Value));
+                ui.Click("btSave");
+                Assert.Equal(new[] { 1 }, ui.Service.getRpFull(new RpFull_Arg { id_mnf_p = 1 }).RpFullRecords.RpFullRecs.Select(r => r.shifr_id));
+            });
+        }
+
+        [Fact]
         public void Form_cascades_fill_the_dependent_fields()
         {
             Ui.Run(ui =>

@@ -787,6 +787,9 @@ namespace mnf_client
             this.bt_add_src.Click += new EventHandler(this.bt_add_src_Click);
             this.bt_chan_src.Click += new EventHandler(this.bt_chan_src_Click);
             this.bt_del_src.Click += new EventHandler(this.bt_del_src_Click);
+            this.bt_add_shifr.Click += new EventHandler(this.bt_add_shifr_Click);
+            this.bt_chan_shifr.Click += new EventHandler(this.bt_chan_shifr_Click);
+            this.bt_del_shifr.Click += new EventHandler(this.bt_del_shifr_Click);
 
             // имя каждого элемента - имя его поля (вкладки и столбцы ищутся по имени)
             foreach (FieldInfo f in typeof(frm_main).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))

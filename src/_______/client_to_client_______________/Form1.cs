@@ -653,5 +653,106 @@ namespace mnf_client
             }
             ind_new_lev = false;
         }
+        //**********************************************************************
+        // Вкладка шифры направлений затрат
+        //**********************************************************************
+        private void bt_add_shifr_Click(object sender, EventArgs e)
+        {
+            add_shifr();
+        }
+
+        private void bt_chan_shifr_Click(object sender, EventArgs e)
+        {
+            //если таблица не пустая
+            if (dg_shifr.Rows.Count > 0)
+            {
+                chan_shifr();
+            }
+        }
+
+        private void bt_del_shifr_Click(object sender, EventArgs e)
+        {
+            del_shifr();
+        }
+        /// <summary>
+        /// Добавление строки в таблицу шифров направлений затрат
+        /// </summary>
+        private void add_shifr()
+        {
+            ind_new_shifr = true;
+            chan_shifr();
+        }
+        /// <summary>
+        /// Изменение строки в таблице шифров направлений затрат
+        /// </summary>
+        private void chan_shifr()
+        {
+            int id_shifr_prt = 0;//инд шифра
+            int id_class_tn = 0;//инд класса затрат
+            int id_order = 0;//инд приказа
+            if (!ind_new_shifr)
+            {
+                id_shifr_prt = Convert.ToInt32(dg_shifr.CurrentRow.Cells[0].Value);
+                id_class_tn = Convert.ToInt32(dg_shifr.CurrentRow.Cells[1].Value);
+                id_order = Convert.ToInt32(dg_shifr.CurrentRow.Cells[2].Value);
+            }
+            //вызываем форму для работы с шифром направления затрат
+            frm_shifr f = new frm_shifr();
+            f.spr = sprav_order;
+            f.s = s;
+            f.defarg = defarg;
+            f.Text = "Шифр направления затрат";
+            f.s_new = ind_new_shifr;
+            f.id_shifr_prt = id_shifr_prt;
+            f.id_class_tn = id_class_tn;
+            f.id_order = id_order;
+
+            DialogResult dr = f.ShowDialog();
+
+            if (dr == DialogResult.OK)//если в окне нажата кнопка сохранить
+            {
+                if (ind_new_shifr)//если необходимо создать новый шифр
+                {
+                    //создаём строку
+                    DataGridViewCell dataGridViewCell1 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell2 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell3 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell4 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell5 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell6 = new DataGridViewTextBoxCell();
+                    DataGridViewCell dataGridViewCell7 = new DataGridViewTextBoxCell();
+                    dataGridViewCell1.Value = f.id_shifr_prt;
+                    dataGridViewCell2.Value = f.id_class_tn;
+                    dataGridViewCell3.Value = f.id_order;
+                    dataGridViewCell4.Value = f.shifr_prt;
+                    dataGridViewCell5.Value = f.name_prt;
+                    dataGridViewCell6.Value = f.name_class_tn;
+                    dataGridViewCell7.Value = f.name_order;
+                    DataGridViewRow dataGridViewRow1 = new DataGridViewRow();
+                    dataGridViewRow1.Cells.AddRange(dataGridViewCell1, dataGridViewCell2, dataGridViewCell3,
+                        dataGridViewCell4, dataGridViewCell5, dataGridViewCell6, dataGridViewCell7);
+                    this.dg_shifr.Rows.Add(dataGridViewRow1);
+                }
+                else//если изменяем существующую строку
+                {
+                    dg_shifr.CurrentRow.Cells[0].Value = f.id_shifr_prt;
+                    dg_shifr.CurrentRow.Cells[1].Value = f.id_class_tn;
+                    dg_shifr.CurrentRow.Cells[2].Value = f.id_order;
+                    dg_shifr.CurrentRow.Cells[3].Value = f.shifr_prt;
+                    dg_shifr.CurrentRow.Cells[4].Value = f.name_prt;
+                    dg_shifr.CurrentRow.Cells[5].Value = f.name_class_tn;
+                    dg_shifr.CurrentRow.Cells[6].Value = f.name_order;
+                }
+            }
+            ind_new_shifr = false;
+        }
+        /// <summary>
+        /// Удаление строки в таблице шифров направлений затрат
+        /// </summary>
+        private void del_shifr()
+        {
+            if (dg_shifr.Rows.Count > 0)
+                dg_shifr.Rows.Remove(dg_shifr.CurrentRow);
+        }
     }
 }
