@@ -55,6 +55,9 @@ namespace mnf_client.Tests
                 ui.Get<MaskedTextBox>("tb_local15").Text = "100,5";
                 ui.Click("btSave");
                 Assert.Equal("Фактическая степень локализации в 2015 г. не может превышать 100%! \n", ui.LastMessage);
+                ui.Get<MaskedTextBox>("tb_local15").Text = "50.5";
+                ui.Click("btSave");
+                Assert.Equal("Число или дата введены в неверном формате!", ui.LastMessage);
                 Assert.Null(ui.Stored(1));
                 Assert.True(ui.Get<Button>("btSave").Enabled);
             });

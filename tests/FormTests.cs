@@ -61,7 +61,7 @@ namespace mnf_client.Tests
         }
 
         [Fact]
-        public void Financing_sources_are_added_changed_and_deleted()
+        public void Financing_sources_are_added_changed_deleted_and_a_refused_one_is_reported()
         {
             Ui.Run(ui =>
             {
@@ -90,6 +90,14 @@ namespace mnf_client.Tests
                 Assert.Equal(new object[] { 2, "Региональный бюджет", "12", "5", "4" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 ui.Click("bt_del_src");
                 Assert.Equal(0, grid.Rows.Count);
+                for (int i = 0; i < 2; i++)
+                {
+                    ui.Answer(f => { Ui.Get<ComboBox>(f, "cb_src").SelectedValue = 1; Ui.Click(f, "bt_ok"); });
+                    ui.Click("bt_add_src");
+                }
+                ui.Click("btSave");
+                Assert.Equal("Ошибка при сохранении источников финансирования - Источник финансирования уже указан", ui.LastMessage);
+                Assert.True(ui.Get<Button>("btSave").Enabled);
             });
         }
 

@@ -45,6 +45,26 @@ namespace mnf_client.Tests
         }
 
         [Fact]
+        public void Xml_save_refuses_a_wrong_number_and_load_a_file_that_is_no_request()
+        {
+            Ui.Run(ui =>
+            {
+                string file = Path.Combine(Path.GetTempPath(), "mnf_client_wrong.xml");
+                ui.Start("user", "user");
+                ui.AddNew(1, 0);
+                ui.Get<MaskedTextBox>("tb_local16").Text = "55.5";
+                ui.Answer(f => ui.ChooseFile("sd", file));
+                ui.Click("btSaveXML");
+                Assert.Equal("Число или дата введены в неверном формате!", ui.LastMessage);
+                File.WriteAllText(file, "<XML_Arg><plan2015>150,5</plan2015></XML_Arg>");
+                ui.Answer(f => ui.ChooseFile("od", file));
+                ui.Click("btLoadXML");
+                Assert.Equal("Файл не является сохраненным обращением!", ui.LastMessage);
+                File.Delete(file);
+            });
+        }
+
+        [Fact]
         public void Help_opens_the_programs_help_when_the_chm_file_cannot_be_opened()
         {
             Ui.Run(ui =>

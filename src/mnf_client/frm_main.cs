@@ -67,7 +67,14 @@ namespace mnf_client
 
         private void btSave_Click(object sender, EventArgs e)
         {
-            OrderSave();
+            try
+            {
+                OrderSave();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Число или дата введены в неверном формате!", "Неверный формат данных");
+            }
         }
 
         private void btCanc_Click(object sender, EventArgs e)
@@ -328,6 +335,7 @@ namespace mnf_client
         {
             sd.FileName = "tmp.xml";
             if (sd.ShowDialog() == DialogResult.OK)
+            try
             {
                 string xmlfile;
                 var args = new XML_Arg();
@@ -551,6 +559,10 @@ namespace mnf_client
                 Stream stream = new FileStream(xmlfile, FileMode.Create, FileAccess.ReadWrite);
                 sr.Serialize(stream, args);
                 stream.Close();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Число или дата введены в неверном формате!", "Неверный формат данных");
             }
         }
     }

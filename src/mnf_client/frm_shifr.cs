@@ -44,7 +44,7 @@ namespace mnf_client
                 a.D_Arg = defarg;
                 a.OrderID = Convert.ToInt32(cb_order.SelectedValue);
                 try { cb_class_tn.DataSource = s.GetClassTn(a).Sprav.sprav_list; }
-                catch (Exception) { MessageBox.Show("Сервер не отвечает или временно недоступен "); }
+                catch (Exception) { cb_class_tn.DataSource = cb_shifr.DataSource = null; MessageBox.Show("Сервер не отвечает или временно недоступен "); }
             };
             cb_class_tn.SelectedIndexChanged += delegate
             {
@@ -52,7 +52,7 @@ namespace mnf_client
                 a.D_Arg = defarg;
                 a.ClassTnID = Convert.ToInt32(cb_class_tn.SelectedValue);
                 try { cb_shifr.DataSource = s.GetShifrPtrEmp(a).GetShifrPtrEmpRecords.GetShifrPtrEmpRecs; }
-                catch (Exception) { MessageBox.Show("Сервер не отвечает или временно недоступен "); }
+                catch (Exception) { cb_shifr.DataSource = null; MessageBox.Show("Сервер не отвечает или временно недоступен "); }
             };
             Load += delegate
             {

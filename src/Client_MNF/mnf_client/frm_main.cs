@@ -1094,11 +1094,16 @@ namespace mnf_client
                         }
                         try
                         {
-                            s.AddFinCrsPrj(ac);
+                            ao = s.AddFinCrsPrj(ac);
                         }
                         catch (Exception)
                         {
                             MessageBox.Show("Сервер не отвечает или временно недоступен");
+                            return;
+                        }
+                        if (ao.res.iErrorType != 0)
+                        {
+                            MessageBox.Show("Ошибка при сохранении источников финансирования - " + ao.res.ErrorText);
                             return;
                         }
                     }
@@ -1125,11 +1130,16 @@ namespace mnf_client
 
                         try
                         {
-                            s.AddRp(ac);
+                            ao = s.AddRp(ac);
                         }
                         catch(Exception)
                         {
                             MessageBox.Show("Сервер не отвечает или временно недоступен");
+                            return;
+                        }
+                        if (ao.res.iErrorType != 0)
+                        {
+                            MessageBox.Show("Ошибка при сохранении шифров направлений - " + ao.res.ErrorText);
                             return;
                         }
                     }
@@ -1157,18 +1167,23 @@ namespace mnf_client
 
                         try
                         {
-                            s.AddlevLoc(ac);
+                            ao = s.AddlevLoc(ac);
                         }
                         catch (Exception)
                         {
                             MessageBox.Show("Сервер не отвечает или временно недоступен");
                             return;
                         }
+                        if (ao.res.iErrorType != 0)
+                        {
+                            MessageBox.Show("Ошибка при сохранении уровней локализации - " + ao.res.ErrorText);
+                            return;
+                        }
                     }
                 }
                 catch (Exception eq)
                 {
-                    MessageBox.Show("Ошибка при сохранении шифров направлений - " + eq.Message);
+                    MessageBox.Show("Ошибка при сохранении уровней локализации - " + eq.Message);
                     return;
                 }
             }

@@ -22,8 +22,19 @@ namespace mnf_client
                 XML_Arg xml = new XML_Arg();
                 XmlSerializer serializ = new XmlSerializer(typeof(XML_Arg));
                 Stream rw = new FileStream(od.FileName, FileMode.Open);
-                xml = (XML_Arg)serializ.Deserialize(rw);
-                rw.Close();
+                try
+                {
+                    xml = (XML_Arg)serializ.Deserialize(rw);
+                }
+                catch (InvalidOperationException)
+                {
+                    MessageBox.Show("Файл не является сохраненным обращением!");
+                    return;
+                }
+                finally
+                {
+                    rw.Close();
+                }
 
                 #region перенос каждого элемента на форму
 
@@ -65,12 +76,12 @@ namespace mnf_client
                 ///////////////////////
                 // Страница 1.1
                 ///////////////////////
-                if (xml.dt_start_cr.ToString() != "11.11.1111 0:00:00")
+                if (xml.dt_start_cr != new DateTime(1111, 11, 11))
                     tb_dt_start_cr.Text = xml.dt_start_cr.ToString();
                 else
                     tb_dt_start_cr.Text = "";
 
-                if (xml.dt_end_cr.ToString() != "11.11.1111 0:00:00")
+                if (xml.dt_end_cr != new DateTime(1111, 11, 11))
                     tb_dt_end_cr.Text = xml.dt_end_cr.ToString();
                 else
                     tb_dt_end_cr.Text = "";
@@ -131,7 +142,7 @@ namespace mnf_client
                 //////////////////////////
                 // Страница 1.2
                 //////////////////////////
-                if (xml.serial_production_dt.ToString() != "11.11.1111 0:00:00")
+                if (xml.serial_production_dt != new DateTime(1111, 11, 11))
                     tb_serial_production_dt.Text = xml.serial_production_dt.ToString();
                 else
                     tb_serial_production_dt.Text = "";

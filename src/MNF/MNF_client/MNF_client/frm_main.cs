@@ -316,7 +316,10 @@ namespace mnf_client
                 return;
             }
 
-            cur_id_cust_pr = res_Enterprises.Enterprises.sprav_Enterprises[0].id_cust;
+            if (res_Enterprises.Enterprises.sprav_Enterprises.Length > 0)
+            {
+                cur_id_cust_pr = res_Enterprises.Enterprises.sprav_Enterprises[0].id_cust;
+            }
         }
 
         private void GetCust()                              // получение реквизитов организации заказчика
