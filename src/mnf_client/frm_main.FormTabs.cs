@@ -293,17 +293,6 @@ namespace mnf_client
                 cb_flag_status_ppi.Checked = xml.flag_status_ppi;
                 tb_doc_status_ppi.Text = xml.doc_status_ppi;
 
-                TabPage t0 = this.t0;
-                TabPage t1 = this.t1;
-                TabPage t2 = this.t2;
-                TabPage t3 = this.t3;
-                TabPage t4 = this.t4;
-                TabPage t5 = this.t5;
-                TabPage t6 = this.t6;
-                TabPage t7 = this.t7;
-                TabPage t8 = this.t8;
-                TabPage t9 = this.t9;
-
                 t9.Parent = null;
                 t0.Parent = t1.Parent = t2.Parent = t3.Parent = t4.Parent = t5.Parent =
                             t6.Parent = t7.Parent = t8.Parent = null;

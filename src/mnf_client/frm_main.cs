@@ -32,19 +32,8 @@ namespace mnf_client
             {
                 cb_typerqst.SelectedValue = f.id_typerqst;
                 cb_type_prj.SelectedValue = f.id_typeproj;
-                TabPage p0 = t0;
-                TabPage p1 = t1;
-                TabPage p2 = t2;
-                TabPage p3 = t3;
-                TabPage p4 = t4;
-                TabPage p5 = t5;
-                TabPage p6 = t6;
-                TabPage p7 = t7;
-                TabPage p8 = t8;
-                TabPage p9 = t9;
-                Control nul = null;
-                p9.Parent = null;
-                p0.Parent = p1.Parent = p2.Parent = p3.Parent = p4.Parent = p5.Parent = p6.Parent = p7.Parent = p8.Parent = nul;
+                t9.Parent = null;
+                t0.Parent = t1.Parent = t2.Parent = t3.Parent = t4.Parent = t5.Parent = t6.Parent = t7.Parent = t8.Parent = null;
                 t0.Parent  = tc_ord;
                 if (f.id_typeproj != 0) { t6.Parent = tc_ord; }
                 t1.Parent = tc_ord;
