@@ -380,22 +380,22 @@ namespace mnf_client
             {
                 for (int i = 0; i < ExpReport.reports.report_list.Count(); i++)
                 {
-                    DataGridViewCell xUserName = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xType_RQST = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xNumber = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xStateName = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xmnf_year = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xmnf_quarter = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xname_display_customer_pr = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xFedOkrugName = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xOKATOName = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xUserId = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xid_cust_pr = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xState = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xFedOkrugID = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xIDOKATO = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xtype_rqst = new DataGridViewTextBoxCell() as DataGridViewCell;
-                    DataGridViewCell xyear_cr = new DataGridViewTextBoxCell() as DataGridViewCell;
+                    DataGridViewCell xUserName = new DataGridViewTextBoxCell();
+                    DataGridViewCell xType_RQST = new DataGridViewTextBoxCell();
+                    DataGridViewCell xNumber = new DataGridViewTextBoxCell();
+                    DataGridViewCell xStateName = new DataGridViewTextBoxCell();
+                    DataGridViewCell xmnf_year = new DataGridViewTextBoxCell();
+                    DataGridViewCell xmnf_quarter = new DataGridViewTextBoxCell();
+                    DataGridViewCell xname_display_customer_pr = new DataGridViewTextBoxCell();
+                    DataGridViewCell xFedOkrugName = new DataGridViewTextBoxCell();
+                    DataGridViewCell xOKATOName = new DataGridViewTextBoxCell();
+                    DataGridViewCell xUserId = new DataGridViewTextBoxCell();
+                    DataGridViewCell xid_cust_pr = new DataGridViewTextBoxCell();
+                    DataGridViewCell xState = new DataGridViewTextBoxCell();
+                    DataGridViewCell xFedOkrugID = new DataGridViewTextBoxCell();
+                    DataGridViewCell xIDOKATO = new DataGridViewTextBoxCell();
+                    DataGridViewCell xtype_rqst = new DataGridViewTextBoxCell();
+                    DataGridViewCell xyear_cr = new DataGridViewTextBoxCell();
                     xUserName.Value = ExpReport.reports.report_list[i].UserName;                                        // пользователь
                     xType_RQST.Value = ExpReport.reports.report_list[i].name_type_sqrt;                                // тип запроса
                     xNumber.Value = ExpReport.reports.report_list[i].Number;                                           // номер обращения
@@ -463,24 +463,24 @@ namespace mnf_client
             {
                 for (int i = 0; i < MNFOs.MnfRecords.MnfRecordsItems.Count(); i++)
                 {
-                    DataGridViewCell xid_request_mnf_p = new DataGridViewTextBoxCell() as DataGridViewCell;         // id обращения
-                    DataGridViewCell xnum = new DataGridViewTextBoxCell() as DataGridViewCell;                      // номер обращения
-                    DataGridViewCell xname_pr = new DataGridViewTextBoxCell() as DataGridViewCell;                  // наименование проекта
-                    DataGridViewCell xname_ipp = new DataGridViewTextBoxCell() as DataGridViewCell;                 // наименование инновационно-промышленной площадки
-                    DataGridViewCell xname_type_rqst = new DataGridViewTextBoxCell() as DataGridViewCell;           // тип обращения
-                    DataGridViewCell xokved = new DataGridViewTextBoxCell() as DataGridViewCell;                    // ОКВЭД
-                    DataGridViewCell xokp = new DataGridViewTextBoxCell() as DataGridViewCell;                      // ОКДП
-                    DataGridViewCell xname_cust = new DataGridViewTextBoxCell() as DataGridViewCell;                // наименование технического заказчика
-                    DataGridViewCell xStateId = new DataGridViewTextBoxCell() as DataGridViewCell;                  // id состояния ЗОН
-                    DataGridViewCell xState = new DataGridViewTextBoxCell() as DataGridViewCell;                    // состояние ЗОН
-                    DataGridViewCell xFedOkrugName = new DataGridViewTextBoxCell() as DataGridViewCell;             // федеральный округ
-                    DataGridViewCell xOKATOName = new DataGridViewTextBoxCell() as DataGridViewCell;                // регион
-                    DataGridViewCell xmnf_year = new DataGridViewTextBoxCell() as DataGridViewCell;                 // отчетный год
-                    DataGridViewCell xmnf_quarter = new DataGridViewTextBoxCell() as DataGridViewCell;              // отчетный квартал
-                    DataGridViewCell xdatecr = new DataGridViewTextBoxCell() as DataGridViewCell;                   // дата создания
-                    DataGridViewCell xDtAct = new DataGridViewTextBoxCell() as DataGridViewCell;                    // дата активации
-                    DataGridViewCell xDescription = new DataGridViewTextBoxCell() as DataGridViewCell;              // примечание (описание причины отклонения)
-                    DataGridViewCell xDtUp = new DataGridViewTextBoxCell() as DataGridViewCell;                     // дата обновления
+                    DataGridViewCell xid_request_mnf_p = new DataGridViewTextBoxCell();         // id обращения
+                    DataGridViewCell xnum = new DataGridViewTextBoxCell();                      // номер обращения
+                    DataGridViewCell xname_pr = new DataGridViewTextBoxCell();                  // наименование проекта
+                    DataGridViewCell xname_ipp = new DataGridViewTextBoxCell();                 // наименование инновационно-промышленной площадки
+                    DataGridViewCell xname_type_rqst = new DataGridViewTextBoxCell();           // тип обращения
+                    DataGridViewCell xokved = new DataGridViewTextBoxCell();                    // ОКВЭД
+                    DataGridViewCell xokp = new DataGridViewTextBoxCell();                      // ОКДП
+                    DataGridViewCell xname_cust = new DataGridViewTextBoxCell();                // наименование технического заказчика
+                    DataGridViewCell xStateId = new DataGridViewTextBoxCell();                  // id состояния ЗОН
+                    DataGridViewCell xState = new DataGridViewTextBoxCell();                    // состояние ЗОН
+                    DataGridViewCell xFedOkrugName = new DataGridViewTextBoxCell();             // федеральный округ
+                    DataGridViewCell xOKATOName = new DataGridViewTextBoxCell();                // регион
+                    DataGridViewCell xmnf_year = new DataGridViewTextBoxCell();                 // отчетный год
+                    DataGridViewCell xmnf_quarter = new DataGridViewTextBoxCell();              // отчетный квартал
+                    DataGridViewCell xdatecr = new DataGridViewTextBoxCell();                   // дата создания
+                    DataGridViewCell xDtAct = new DataGridViewTextBoxCell();                    // дата активации
+                    DataGridViewCell xDescription = new DataGridViewTextBoxCell();              // примечание (описание причины отклонения)
+                    DataGridViewCell xDtUp = new DataGridViewTextBoxCell();                     // дата обновления
 
                     xid_request_mnf_p.Value = MNFOs.MnfRecords.MnfRecordsItems[i].id_request_mnf_p;
                     xnum.Value = MNFOs.MnfRecords.MnfRecordsItems[i].num;
@@ -542,7 +542,7 @@ namespace mnf_client
             tb_product_scope.Text = tb_product_descr.Text = tb_product_tth.Text = tb_descr_doc.Text = tb_patent.Text = tb_f_manuf.Text = tb_r_manuf.Text = "";
             // продукция служащая средством производства
             // регламентирующий документ
-            cb_ntd.SelectedValue = (object)0;
+            cb_ntd.SelectedValue = 0;
             // даты начала и окончания работ
             dtp_dt_end_cr.Value = System.DateTime.Now;
             dtp_dt_start_cr.Value = System.DateTime.Now;
@@ -559,7 +559,7 @@ namespace mnf_client
             //   состояния ИПП
             lb_cr.Items.Clear();
             //   характер работы
-            cb_typeinv_cr.SelectedValue = (object)0;
+            cb_typeinv_cr.SelectedValue = 0;
             // ИПП может производить продукцию
             dtp_serial_production_dt.Value = System.DateTime.Now;
             tb_serial_production_dt.Text = tb_stoim_ipp.Text = tb_sr_work_ipp.Text
@@ -575,8 +575,8 @@ namespace mnf_client
                 // Инвестиции в серийное производство
                 = tb_financing_mnf.Text = "";
             // тип инвестиций
-            cb_typemnf.SelectedValue = (object)0;
-            cb_typeinv_mnf.SelectedValue = (object)0;
+            cb_typemnf.SelectedValue = 0;
+            cb_typeinv_mnf.SelectedValue = 0;
 
             // Финансово-экономическое состояние производства
             tb_plan2015.Text = tb_fact2015.Text = tb_plan2016.Text = tb_fact2016.Text = tb_plan2017.Text = tb_fact2017.Text = tb_plan2018.Text = tb_fact2018.Text = tb_plan2019.Text = tb_fact2019.Text = tb_plan2020.Text = tb_fact2020.Text = tb_potencl2015.Text = tb_potencl2016.Text = tb_potencl2017.Text = tb_potencl2018.Text = tb_potencl2019.Text = tb_potencl2020.Text = tb_measure_unit.Text = tb_num1.Text = tb_num2.Text = tb_num3.Text = tb_descr.Text = ""; // Финансово-экономическое состояние производства

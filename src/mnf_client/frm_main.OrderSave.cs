@@ -568,7 +568,7 @@ namespace mnf_client
 
                 if (ar.res.iErrorType == 8002)
                 {
-                    MessageBox.Show("Запись с номером " + rq.num.ToString() + " уже существует!");
+                    MessageBox.Show("Запись с номером " + rq.num + " уже существует!");
                     return;
 
                 }
@@ -1062,7 +1062,7 @@ namespace mnf_client
                     AddFinCrsPrj_Arg ac = new AddFinCrsPrj_Arg();
                     AddFinCrsPrj_Result ao = new AddFinCrsPrj_Result();
                     ac.D_Arg = defarg;
-                    ac.id_request_mnf_p = (int)number;
+                    ac.id_request_mnf_p = number;
 
                     for (int i = 0; i < dg_srcfin.Rows.Count; i++)
                     {
@@ -1122,7 +1122,7 @@ namespace mnf_client
                     AddRp_Arg ac = new AddRp_Arg();
                     AddRp_Result ao = new AddRp_Result();
                     ac.D_Arg = defarg;
-                    ac.id_request_mnf_p = (int)number;
+                    ac.id_request_mnf_p = number;
 
                     for (int i = 0; i < dg_shifr.Rows.Count; i++)
                     {
@@ -1159,7 +1159,7 @@ namespace mnf_client
                     AddlevLoc_Arg ac = new AddlevLoc_Arg();
                     AddlevLoc_Result ao = new AddlevLoc_Result();
                     ac.D_Arg = defarg;
-                    ac.id_request_mnf_p = (int)number;
+                    ac.id_request_mnf_p = number;
 
                     for (int i = 0; i < dg_lev.Rows.Count; i++)
                     {

@@ -92,9 +92,9 @@ namespace mnf_client
                 tb_f_manuf.Text = currec.f_manuf;
                 tb_r_manuf.Text = currec.r_manuf;
                 cb_ntd.SelectedValue = currec.id_doc; 
-                if (currec.dt_start_cr != new DateTime(1111, 11, 11)) dtp_dt_start_cr.Value = Convert.ToDateTime(currec.dt_start_cr);
+                if (currec.dt_start_cr != new DateTime(1111, 11, 11)) dtp_dt_start_cr.Value = currec.dt_start_cr;
                 else { dtp_dt_start_cr.Value = DateTime.Now; tb_dt_start_cr.Text = ""; }
-                if (currec.dt_end_cr != new DateTime(1111, 11, 11)) dtp_dt_end_cr.Value = Convert.ToDateTime(currec.dt_end_cr);
+                if (currec.dt_end_cr != new DateTime(1111, 11, 11)) dtp_dt_end_cr.Value = currec.dt_end_cr;
                 else { dtp_dt_end_cr.Value = DateTime.Now; tb_dt_end_cr.Text = ""; }
                 if (currec.product_cost != -1 && currec.product_cost != 0) tb_product_cost.Text = currec.product_cost.ToString();
                 if (currec.operation_term != -1 && currec.operation_term != 0) tb_operation_term.Text = currec.operation_term.ToString();
@@ -121,7 +121,7 @@ namespace mnf_client
                 }
                 cb_typeinv_cr.SelectedValue = currec.id_type_inv_cr;
                 cb_StCrIpp.SelectedValue = currec.id_st_cr_ipp;
-                if (currec.serial_production_dt != new DateTime(1111, 11, 11)) dtp_serial_production_dt.Value = Convert.ToDateTime(currec.serial_production_dt);
+                if (currec.serial_production_dt != new DateTime(1111, 11, 11)) dtp_serial_production_dt.Value = currec.serial_production_dt;
                 else { dtp_serial_production_dt.Value = DateTime.Now; tb_serial_production_dt.Text = ""; }
                 if (currec.stoim_ipp != -1 && currec.stoim_ipp != 0) tb_stoim_ipp.Text = currec.stoim_ipp.ToString();
                 if (currec.sr_work_ipp != -1 && currec.sr_work_ipp != 0) tb_sr_work_ipp.Text = currec.sr_work_ipp.ToString();
