@@ -8,7 +8,7 @@ namespace mnf_client
 {
     public partial class frm_main
     {
-        // Создание элементов окна, объявленных в frm_main.Dispose.cs, их раскладка и события
+        // Создание элементов окна, объявленных в frm_main.Fields.cs, их раскладка и события
         private void InitializeComponent()
         {
             this.components = new Container();
