@@ -741,7 +741,7 @@ namespace mnf_client
             }
 
             // события
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.frm_main_Load);
             this.FormClosing += new FormClosingEventHandler(this.frm_main_FormClosing);
             this.tc_main.Selected += new TabControlEventHandler(this.tc_main_Selected);
             this.tc_orders.Selected += new TabControlEventHandler(this.tc_orders_Selected);
@@ -780,7 +780,7 @@ namespace mnf_client
             this.bt_history_st_cr_ipp_up.Click += new EventHandler(this.bt_history_st_cr_ipp_up_Click);
             this.bt_history_st_cr_ipp_down.Click += new EventHandler(this.bt_history_st_cr_ipp_down_Click);
             this.groupBox15.Enter += new EventHandler(this.groupBox15_Enter);
-            this.cb_flag_status_ppi.CheckedChanged += new EventHandler(this.cb_flag_status_ipp_CheckedChanged);
+            this.cb_flag_status_ppi.CheckedChanged += new EventHandler(this.cb_flag_status_ppi_CheckedChanged);
             this.bt_add_lev.Click += new EventHandler(this.bt_add_lev_Click);
             this.bt_chan_lev.Click += new EventHandler(this.bt_chan_lev_Click);
             this.bt_del_lev.Click += new EventHandler(this.bt_del_lev_Click);

@@ -573,7 +573,7 @@ namespace mnf_client
         {
 
         }
-        private void cb_flag_status_ipp_CheckedChanged(object sender, EventArgs e)
+        private void cb_flag_status_ppi_CheckedChanged(object sender, EventArgs e)
         {
             if (cb_flag_status_ppi.Checked)
                 pn_status_ipp.Visible = true;

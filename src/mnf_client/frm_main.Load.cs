@@ -65,7 +65,7 @@ namespace mnf_client
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)     // производится при запуске программы 
+        private void frm_main_Load(object sender, EventArgs e)     // производится при запуске программы 
         {
             System.Net.ServicePointManager.Expect100Continue = false;
 
