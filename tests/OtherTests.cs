@@ -78,7 +78,7 @@ namespace mnf_client.Tests
         }
 
         [Fact]
-        public void Site_button_gets_the_link_from_the_service_and_opens_it()
+        public void Site_button_gets_the_link_from_the_service_and_tries_to_open_it()
         {
             Ui.Run(ui =>
             {
