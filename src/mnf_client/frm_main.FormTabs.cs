@@ -333,10 +333,10 @@ namespace mnf_client
                 // Открытие третьей вкладки
                 ////////////////////////
                 //источники финансирования
-                string s = xml.srcfin;
-                if (s != "")
+                string srcfin = xml.srcfin;
+                if (srcfin != "")
                 {
-                    string[] st = s.Split('$');
+                    string[] st = srcfin.Split('$');
 
                     foreach (string str in st)
                     {

@@ -24,8 +24,8 @@ namespace mnf_client
         {
             frm_autent autent = new frm_autent();
             autent.uver = Ver;
-            DialogResult buf1 = autent.ShowDialog();         // показ формы аутентификации
-            if (buf1 == DialogResult.OK)            // если аутентификация успешна
+            DialogResult dr = autent.ShowDialog();         // показ формы аутентификации
+            if (dr == DialogResult.OK)            // если аутентификация успешна
             {
                 defarg = autent.udefarg;                    // установка глобальных свойств
                 AccessRights = autent.uaccess;              // установка прав доступа пользователя
@@ -280,13 +280,13 @@ namespace mnf_client
             cb_fedokrug_sel();              // вызов обработчика события федерального округа 
             #region пользователи
 
-            GetUserList_Arg ULAI = new GetUserList_Arg();
-            ULAI.D_Arg = defarg;
+            GetUserList_Arg UL_Arg = new GetUserList_Arg();
+            UL_Arg.D_Arg = defarg;
 
             GetUserList_Result spr_User = new GetUserList_Result();
             try
             {
-                spr_User = s.GetUserParam(ULAI);      // запрос к серверу для получения пользователей
+                spr_User = s.GetUserParam(UL_Arg);      // запрос к серверу для получения пользователей
             }
             catch (Exception ex)
             {
@@ -303,12 +303,12 @@ namespace mnf_client
             cb_user_flt.ValueMember = "id";
 
             #endregion
-            GetEnterprises_Arg St = new GetEnterprises_Arg();
-            St.D_Arg = defarg;
+            GetEnterprises_Arg E_Arg = new GetEnterprises_Arg();
+            E_Arg.D_Arg = defarg;
 
             try
             {
-                res_Enterprises = s.GetEnterprises(St);
+                res_Enterprises = s.GetEnterprises(E_Arg);
             }
             catch (Exception ex)
             {

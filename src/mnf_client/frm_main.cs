@@ -248,11 +248,11 @@ namespace mnf_client
         {
             var args = new GetMnfLink_Arg();
             args.D_Arg = defarg;
-            GetMnfLink_Result oOut = new GetMnfLink_Result();
+            GetMnfLink_Result res_Link = new GetMnfLink_Result();
 
             try
             {
-                oOut = s.GetMnfLink(args);
+                res_Link = s.GetMnfLink(args);
             }
             catch (Exception)
             {
@@ -260,11 +260,11 @@ namespace mnf_client
                 return;
             }
 
-            if (oOut.links.link_list.Count()>0)
+            if (res_Link.links.link_list.Count()>0)
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(oOut.links.link_list[0].name);
+                    System.Diagnostics.Process.Start(res_Link.links.link_list[0].name);
                 }
                 catch (Exception)
                 {
