@@ -491,7 +491,6 @@ namespace mnf_client
             }
             else if (this.dg_mnfrecordsTable.CurrentRow != null)
             {
-                int requestId = (int)this.dg_mnfrecordsTable.CurrentRow.Cells["f_id_request_mnf_p"].Value;
                 this.tb_num1.ReadOnly = true;
                 this.tb_num2.ReadOnly = true;
                 this.tb_num3.ReadOnly = true;

@@ -107,14 +107,14 @@ namespace mnf_client
                 tb_phone_cust_inv_cr.Text = currec.phone_cust_inv_cr;
                 tb_email_cust_inv_cr.Text = currec.email_cust_inv_cr;
                 tb_www_cust_inv_cr.Text = currec.www_cust_inv_cr;
-                String[] arr1 = currec.history_st_cr_ipp.Split(Convert.ToChar(";"));
+                String[] arr1 = currec.history_st_cr_ipp.Split(';');
                 String[] arr2; 
                 foreach (string i in arr1)
                 {
                     if (i != "")
                     {
                         this.lb_cr.Items.Add(i);
-                        arr2 = i.Split(Convert.ToChar(" "));
+                        arr2 = i.Split(' ');
                         cb_StCrIpp.SelectedValue = Convert.ToInt32(arr2[2]);
                         lb_history_st_cr_ipp.Items.Add(arr2[0] + ", " + arr2[1] + " кв., этап - " + cb_StCrIpp.Text);
                     }
@@ -256,7 +256,7 @@ namespace mnf_client
                 catch(Exception e) { MessageBox.Show(e.Message); }
           }
             else
-                MessageBox.Show("Ошибка!" + id_request_mnf.ToString()  + " " + "" + rec.Record.iErrorType);
+                MessageBox.Show("Ошибка!" + id_request_mnf.ToString()  + " " + rec.Record.iErrorType);
         }
 
         private void GetFormView()
